@@ -27,6 +27,9 @@ namespace Lormebex.Tetnice
 			Page8 = new Page8();
             PageSuma = new PageSuma();
             Page1.groupBoxOpcjeBadania.Visible = true;
+            Page2.NaczyniaPrawidlowe.CheckedChanged += delegate { StopienCheck(Page2.NaczyniaPrawidlowe); };
+            Page3.NiewielkieZmiany.CheckedChanged += delegate { StopienCheck(Page3.NiewielkieZmiany); };
+            Page5.Zmiany.CheckedChanged += delegate { StopienCheck(Page5.Zmiany); };
         }
 
 		#region Component Designer generated code

@@ -1,10 +1,4 @@
-using Lormebex.Core.Enums;
-using Lormebex.Core.Export.Enums;
 using Lormebex.Core.Modules;
-using Lormebex.Core.Logic.Entity;
-using Lormebex.UI.Controls.Controls;
-using Lormebex.UI.Controls.Image;
-using Lormebex.UI.Controls.Interfaces;
 using System.Windows.Forms;
 
 namespace Lormebex.Tetnice
@@ -59,12 +53,12 @@ namespace Lormebex.Tetnice
                 {
                     ((Control)control).Controls[0].Dispose();
                 }
-                // The store is dropped even if disposing the child throws, and the finally block
-                // still runs the base disposal.
-                data = null;
             }
             finally
             {
+                // The store is dropped even if disposing the child throws, and the finally block
+                // still runs the base disposal.
+                data = null;
                 base.Dispose(disposing);
             }
         }
