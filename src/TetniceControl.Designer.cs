@@ -100,17 +100,17 @@ namespace Lormebex.Tetnice
 			}
 			else //Jak włączają jeden to resztę wyłączamy
 			{
-				bool tmp1 = true; 
-				bool tmp2 = false;
-				bool tmp3 = false;
+				bool naczyniaPrawidlowe = true; 
+				bool niewielkieZmiany = false;
+				bool zmiany = false;
 
-				if (check == Page2.NaczyniaPrawidlowe) {tmp1 = true; tmp2 = false; tmp3 = false; }
-				if (check == Page3.NiewielkieZmiany) {tmp1 = false; tmp2 = true; tmp3 = false; }
-				if (check == Page5.Zmiany ) {tmp1 = false; tmp2 = false; tmp3 = true; }
+				if (check == Page2.NaczyniaPrawidlowe) {naczyniaPrawidlowe = true; niewielkieZmiany = false; zmiany = false; }
+				if (check == Page3.NiewielkieZmiany) {naczyniaPrawidlowe = false; niewielkieZmiany = true; zmiany = false; }
+				if (check == Page5.Zmiany ) {naczyniaPrawidlowe = false; niewielkieZmiany = false; zmiany = true; }
 
-				Page2.NaczyniaPrawidlowe.Checked = Page2.NaczyniaPrawidlowePanel.Enabled =       tmp1;
-				Page3.NiewielkieZmiany.Checked = Page3.NiewielkieZmianyPanel.Enabled = Page4.NiewielkieZmianyPanel.Enabled =  tmp2;
-				Page5.Zmiany.Checked = Page5.ZmianyPanel.Enabled = Page6.ZmianyPanel.Enabled = Page7.ZmianyPanel.Enabled =	tmp3;
+				Page2.NaczyniaPrawidlowe.Checked = Page2.NaczyniaPrawidlowePanel.Enabled =       naczyniaPrawidlowe;
+				Page3.NiewielkieZmiany.Checked = Page3.NiewielkieZmianyPanel.Enabled = Page4.NiewielkieZmianyPanel.Enabled =  niewielkieZmiany;
+				Page5.Zmiany.Checked = Page5.ZmianyPanel.Enabled = Page6.ZmianyPanel.Enabled = Page7.ZmianyPanel.Enabled =	zmiany;
 			}
 		}
 		#endregion  
