@@ -57,17 +57,12 @@ namespace Lormebex.Tetnice
 		#region NotMyCode
 		public Control[] GetPages()
 		{
-            Control[] pages;
-            pages = new Control[] { Page1, Page2, Page3, Page4, Page5, Page6, Page7, Page8, PageSuma };
-
-			return pages;
+            return new Control[] { Page1, Page2, Page3, Page4, Page5, Page6, Page7, Page8, PageSuma };
 		}
 
 		public string[] GetNames()
 		{
-			string[] names;
-            names = new string[] { "Dane badania", "Naczynia prawidłowe", "Niewielkie zmiany w naczyniach szyjnych I", "II", "Tętnice szyjne z widocznymi zwężeniami I", "II", "III", "Zalecenia", PageSuma.tytul };
-			return names;
+            return new string[] { "Dane badania", "Naczynia prawidłowe", "Niewielkie zmiany w naczyniach szyjnych I", "II", "Tętnice szyjne z widocznymi zwężeniami I", "II", "III", "Zalecenia", PageSuma.tytul };
 		}
 		#endregion
 		public void ConnectData(AbstractDataModule data)

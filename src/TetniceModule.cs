@@ -6,7 +6,6 @@ namespace Lormebex.Tetnice
     public class TetniceModule : AbstractModule
     {
         public TetniceModule()
-            : base()
         {
             // The control is created before the data store, which is initialized at once so
             // GetData and SetData can use it.
